@@ -12,12 +12,13 @@ namespace DorvaRo.Tests
         [Fact]
         public void EachGroupHoldsItsAddresses()
         {
-            Assert.Equal(8, Group("https").Length);
-            Assert.Equal(7, Group("socks4").Length);
-            Assert.Equal(7, Group("socks5").Length);
-            Assert.All(Group("socks4"), a => Assert.Contains("socks4", a));
-            Assert.All(Group("socks5"), a => Assert.Contains("socks5", a));
-            Assert.All(Group("https"), a => Assert.DoesNotContain("socks", a));
+            string[] https = Group("https"), socks4 = Group("socks4"), socks5 = Group("socks5");
+            Assert.Equal(8, https.Length);
+            Assert.Equal(7, socks4.Length);
+            Assert.Equal(7, socks5.Length);
+            Assert.All(socks4, a => Assert.Contains("socks4", a));
+            Assert.All(socks5, a => Assert.Contains("socks5", a));
+            Assert.All(https, a => Assert.DoesNotContain("socks", a));
         }
 
         [Fact]
